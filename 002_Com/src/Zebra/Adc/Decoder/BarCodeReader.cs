@@ -603,6 +603,58 @@ namespace Com.Zebra.Adc.Decoder {
 
 		[global::Android.Runtime.Register ("com/zebra/adc/decoder/BarCodeReader$AutoFocusCallback", DoNotGenerateAcw=true)]
 		internal partial class IAutoFocusCallbackInvoker : global::Java.Lang.Object, BarCodeReader.IAutoFocusCallback {
+			internal static readonly JniPeerMembers _members = new JniPeerMembers ("com/zebra/adc/decoder/BarCodeReader$AutoFocusCallback", typeof (IAutoFocusCallbackInvoker));
+
+			static IntPtr Validate (IntPtr handle)
+			{
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle),
+							"com.zebra.adc.decoder.BarCodeReader.AutoFocusCallback"));
+				return handle;
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
+			public IAutoFocusCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			{
+				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+#pragma warning disable 0169
+			static Delegate GetOnAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_Handler ()
+			{
+				if (cb_onAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_ == null)
+					cb_onAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool, IntPtr>) n_OnAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_);
+				return cb_onAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_;
+			}
+
+			static void n_OnAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_ (IntPtr jnienv, IntPtr native__this, bool p0, IntPtr native_p1)
+			{
+				BarCodeReader.IAutoFocusCallback __this = global::Java.Lang.Object.GetObject<BarCodeReader.IAutoFocusCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				BarCodeReader? p1 = global::Java.Lang.Object.GetObject<BarCodeReader> (native_p1, JniHandleOwnership.DoNotTransfer);
+				__this.OnAutoFocus (p0, p1!);
+			}
+#pragma warning restore 0169
+
+			public unsafe void OnAutoFocus (bool p0, BarCodeReader p1)
+			{
+				if (id_onAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_ == IntPtr.Zero)
+					id_onAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_ = JNIEnv.GetMethodID (class_ref, "onAutoFocus", "(ZLcom/zebra/adc/decoder/BarCodeReader;)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_, __args);
+			}
+
 			/// <summary>
 			/// Wraps a Java AutoFocusCallback object that has no managed implementation, so managed
 			/// code can hold it through the IAutoFocusCallback interface.

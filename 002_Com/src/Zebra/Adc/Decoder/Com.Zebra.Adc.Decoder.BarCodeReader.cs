@@ -15,7 +15,6 @@ using System;
 namespace Com.Zebra.Adc.Decoder
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader']"
-	[global::Android.Runtime.Register ("com/zebra/adc/decoder/BarCodeReader", DoNotGenerateAcw=true)]
 	public partial class BarCodeReader : global::Java.Lang.Object {
 		[Register ("com/zebra/adc/decoder/BarCodeReader$AutoFocusCallback", "", "Com.Zebra.Adc.Decoder.BarCodeReader/IAutoFocusCallbackInvoker")]
 		public partial interface IAutoFocusCallback : global::Android.Runtime.IJavaObject
@@ -48,7 +47,6 @@ namespace Com.Zebra.Adc.Decoder
 			void OnError (int p0, Com.Zebra.Adc.Decoder.BarCodeReader p1);
 		}
 
-		[Register ("com/zebra/adc/decoder/BarCodeReader$VideoCallback", DoNotGenerateAcw=true)]
 		internal partial class IVideoCallbackInvoker : global::Java.Lang.Object, IVideoCallback {
 
 			/// <summary>
