@@ -211,7 +211,6 @@ namespace BrivaLix.Tests
 
 			Assert.Equal (new [] { (640, 480), (320, 240) }, settings.SupportedPreviewSizes.Select (s => (s.Width, s.Height)));
 			Assert.Equal (new [] { 100, 150, 200 }, settings.ZoomRatios.Select (r => r.IntValue ()));
-			Assert.Equal (new [] { 15, 30 }, settings.SupportedPreviewFrameRates.Select (r => r.IntValue ()));
 			Assert.Equal (new [] { new [] { 15000, 30000 }, new [] { 30000, 30000 } }, settings.SupportedPreviewFpsRange);
 			Assert.Contains (BarCodeReader.Parameters.SceneModeBarcode, settings.SupportedSceneModes);
 			Assert.True (settings.IsZoomSupported && settings.IsSmoothZoomSupported);

@@ -21,10 +21,10 @@ namespace JavaSide
 		internal const int BCRDR_ERROR_SERVER_DIED = 100;
 		const string Self = "Lcom/zebra/adc/decoder/BarCodeReader;";
 
-		object? decodeCallback, previewCallback, zoomListener, autoFocusCallback, display;
+		object? decodeCallback, previewCallback, zoomListener, autoFocusCallback;
 		bool decoding, handsFree, previewing, oneShotPreview, released, dead, locked;
 		readonly Queue<byte []> callbackBuffers = new Queue<byte []> ();
-		int decodeCount, displayOrientation, autoFocusDelayMin, autoFocusDelayMax;
+		int decodeCount;
 		byte []? lastImage;
 
 		BarCodeReader ()
@@ -263,17 +263,9 @@ namespace JavaSide
 			return frame;
 		}
 
-		public void setDisplayOrientation (int degrees)
-		{
-			Check ();
-			displayOrientation = degrees;
-		}
+		public void setDisplayOrientation (int degrees) => Check ();
 
-		public void setPreviewDisplay (object? holder)
-		{
-			Check ();
-			display = holder;
-		}
+		public void setPreviewDisplay (object? holder) => Check ();
 
 		public void startPreview ()
 		{
@@ -346,12 +338,7 @@ namespace JavaSide
 				});
 		}
 
-		public void setAutoFocusDelay (int min, int max)
-		{
-			Check ();
-			autoFocusDelayMin = min;
-			autoFocusDelayMax = max;
-		}
+		public void setAutoFocusDelay (int min, int max) => Check ();
 
 		public void autoFocus (object? cb)
 		{

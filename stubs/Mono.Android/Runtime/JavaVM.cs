@@ -147,8 +147,9 @@ namespace Java.Interop
 
 		public static JavaClass ClassNamed (string name) => classes.GetOrAdd (name, n => new JavaClass (n));
 
-		static Type? JavaSideType (string className) =>
-			typeof (JavaVM).Assembly.GetTypes ().FirstOrDefault (t => t.GetCustomAttribute<JavaClassAttribute> ()?.Name == className);
+		static readonly Dictionary<string, Type> javaSideTypes = typeof (JavaVM).Assembly.GetTypes ()
+			.Where (t => t.GetCustomAttribute<JavaClassAttribute> () != null)
+			.ToDictionary (t => t.GetCustomAttribute<JavaClassAttribute> ()!.Name);
 
 		public static string ClassNameOf (object target) => target switch {
 			string => "java/lang/String",
@@ -266,7 +267,7 @@ namespace Java.Interop
 		/// <summary>Runs the Java side's own implementation of a method, a constructor ("&lt;init&gt;") or a static method (target null).</summary>
 		public static object? InvokeJava (object? target, string className, string name, string signature, object? [] args)
 		{
-			var type = target?.GetType () ?? JavaSideType (className) ?? throw new TypeLoadException ($"no Java class {className} on this device");
+			var type = target?.GetType () ?? javaSideTypes.GetValueOrDefault (className) ?? throw new TypeLoadException ($"no Java class {className} on this device");
 			var member = JavaMember (type, name, signature);
 			return Run (() => member is ConstructorInfo ctor ? ctor.Invoke (args) : member.Invoke (target, args));
 		}
