@@ -44,7 +44,11 @@ namespace JavaSide
 				throw new InvalidOperationException ("The barcode reader was released");
 		}
 
-		static void Post (Action action) => Looper.MainLooper.Post (action);
+		/// <summary>Answers on the main thread, unless the reader is gone by then.</summary>
+		void Post (Action action) => Looper.MainLooper.Post (() => {
+			if (!released && !dead)
+				action ();
+		});
 
 		internal void Die ()
 		{
@@ -251,12 +255,17 @@ namespace JavaSide
 			Device.CameraSettings = (string) JavaVM.Call (@params, "flatten", "()Ljava/lang/String;")!;
 		}
 
-		Parameters CurrentParameters () => (Parameters) JavaVM.Call (this, "getParameters", "()Lcom/zebra/adc/decoder/BarCodeReader$Parameters;")!;
+		/// <summary>The camera settings as Java code gets them: through a C# override of getParameters if there is one.</summary>
+		object CurrentParameters () => JavaVM.Call (this, "getParameters", "()Lcom/zebra/adc/decoder/BarCodeReader$Parameters;")!;
+
+		static T Read<T> (object parameters, string getter, string type) => (T) JavaVM.Call (parameters, getter, "()" + type)!;
+
+		static Size PreviewSize (object parameters) => Read<Size> (parameters, "getPreviewSize", "Lcom/zebra/adc/decoder/BarCodeReader$Size;");
 
 		/// <summary>An image of the preview size: a grey ramp from left to right.</summary>
 		byte [] Frame ()
 		{
-			var size = (Size) JavaVM.Call (CurrentParameters (), "getPreviewSize", "()Lcom/zebra/adc/decoder/BarCodeReader$Size;")!;
+			var size = PreviewSize (CurrentParameters ());
 			var frame = new byte [size.width * size.height];
 			for (int i = 0; i < frame.Length; i++)
 				frame [i] = (byte) (i % size.width * 256 / size.width);
@@ -321,20 +330,20 @@ namespace JavaSide
 			JavaVM.Call (callback, "onPreviewFrame", "([B" + Self + ")V", frame, this);
 		});
 
-		public void takePicture (object? cb) => SendImage (cb, "onPictureTaken", p => p.getPictureFormat ());
+		public void takePicture (object? cb) => SendImage (cb, "onPictureTaken", "getPictureFormat");
 
-		public void startVideoCapture (object? cb) => SendImage (cb, "onVideoFrame", p => p.getPreviewFormat ());
+		public void startVideoCapture (object? cb) => SendImage (cb, "onVideoFrame", "getPreviewFormat");
 
-		public void startViewFinder (object? cb) => SendImage (cb, "onVideoFrame", p => p.getPreviewFormat ());
+		public void startViewFinder (object? cb) => SendImage (cb, "onVideoFrame", "getPreviewFormat");
 
-		void SendImage (object? callback, string method, Func<Parameters, int> format)
+		void SendImage (object? callback, string method, string formatGetter)
 		{
 			Check ();
 			if (callback != null)
 				Post (() => {
 					var parameters = CurrentParameters ();
-					var size = parameters.getPreviewSize ();
-					JavaVM.Call (callback, method, "(III[B" + Self + ")V", format (parameters), size.width, size.height, Frame (), this);
+					var size = PreviewSize (parameters);
+					JavaVM.Call (callback, method, "(III[B" + Self + ")V", Read<int> (parameters, formatGetter, "I"), size.width, size.height, Frame (), this);
 				});
 		}
 
@@ -367,15 +376,16 @@ namespace JavaSide
 		/// <summary>Zooms to the value; the listener hears each step and that the zoom stopped.</summary>
 		public void startSmoothZoom (int value)
 		{
-			var parameters = getParameters ();
-			if (value < 0 || value > parameters.getMaxZoom ())
+			Check ();
+			var parameters = CurrentParameters ();
+			if (value < 0 || value > Read<int> (parameters, "getMaxZoom", "I"))
 				throw new ArgumentException ("Invalid zoom value " + value);
 			Post (() => {
-				int zoom = parameters.getZoom ();
+				int zoom = Read<int> (parameters, "getZoom", "I");
 				do {
 					zoom += Math.Sign (value - zoom);
-					parameters.setZoom (zoom);
-					Device.CameraSettings = parameters.flatten ();
+					JavaVM.Call (parameters, "setZoom", "(I)V", zoom);
+					setParameters (parameters);
 					if (zoomListener != null)
 						JavaVM.Call (zoomListener, "onZoomChange", "(IZ" + Self + ")V", zoom, zoom == value, this);
 				} while (zoom != value);
