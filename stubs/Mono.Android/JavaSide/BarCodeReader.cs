@@ -195,7 +195,7 @@ namespace JavaSide
 		{
 			Check ();
 			decoding = handsFree = true;
-			Notify ("onEvent", BCRDR_EVENT_SCAN_MODE_CHANGED, mode, Array.Empty<byte> ());
+			NotifyEvent (BCRDR_EVENT_SCAN_MODE_CHANGED, mode, Array.Empty<byte> ());
 			TryDecode ();
 			return BCR_SUCCESS;
 		}
@@ -234,11 +234,11 @@ namespace JavaSide
 			});
 		}
 
-		internal void Notify (string method, int e, int info, object data)
+		internal void NotifyEvent (int e, int info, object data)
 		{
 			var callback = decodeCallback;
 			if (callback != null)
-				Post (() => JavaVM.Call (callback, method, "(II[B" + Self + ")V", e, info, data, this));
+				Post (() => JavaVM.Call (callback, "onEvent", "(II[B" + Self + ")V", e, info, data, this));
 		}
 
 		// Camera settings and imaging

@@ -66,7 +66,7 @@ namespace JavaSide
 		public static void RaiseEvent (int e, int info, byte[] data)
 		{
 			foreach (var reader in OpenReaders.ToList ())
-				reader.Notify ("onEvent", e, info, data.Clone ());
+				reader.NotifyEvent (e, info, data.Clone ());
 		}
 
 		/// <summary>
