@@ -107,6 +107,22 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
+		public void P5_TurningOffWhileTheTriggerIsHeldStopsDecoding ()
+		{
+			var host = Bind ();
+			host.Scanner.TurnOn ();
+			Device.Aim (POSTNET, "not enabled");
+			host.Press ();
+			host.Scanner.TurnOff ();
+			host.Release ();
+
+			host.Scanner.TurnOn ();
+			Device.Aim (EAN13, "4006381333931");
+			Run ();
+			Assert.Empty (host.Scans);
+		}
+
+		[Fact]
 		public void P5_TurnOnOpensTheDecoderOncePerProcess ()
 		{
 			var host = Bind ();

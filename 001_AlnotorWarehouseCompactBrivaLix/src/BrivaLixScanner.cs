@@ -250,6 +250,7 @@ namespace Alnotor.Warehouse.Compact.BrivaLix
                 {
                     timestampOn();
                     _isOn = false;
+                    ProbablyStopDecoding();
                     timestampOff("Closed");
                 }
             }
