@@ -61,8 +61,9 @@ string Run (string [] words)
 	case "disconnect":
 		return $"disconnected: {scanner.DisconnectFromDecoder ()}";
 	case "enable":
-		scanner.EnableBarcodeType (Enum.Parse<BarcodeType> (words [1], true), words.Length > 2 && words [2] == "only");
-		return $"enabled {words [1]}{(words.Length > 2 && words [2] == "only" ? " only" : "")}";
+		bool only = words.Length > 2 && words [2] == "only";
+		scanner.EnableBarcodeType (Enum.Parse<BarcodeType> (words [1], true), only);
+		return $"enabled {words [1]}{(only ? " only" : "")}";
 	case "disable":
 		scanner.DisableBarcodeType (Enum.Parse<BarcodeType> (words [1], true));
 		return $"disabled {words [1]}";
