@@ -1,5 +1,5 @@
 // The binding library's example: opens a reader on the stand-in device and runs jobs B1-B6 once each.
-// Usage: dotnet run --project 002_Com/Example -- SYMBOLOGY TEXT PARAMETER=VALUE CONFIG_KEY
+// Usage: dotnet run --project BrivaLixBindings/Example -- SYMBOLOGY TEXT PARAMETER=VALUE CONFIG_KEY
 using System;
 using System.Linq;
 using Android.App;
