@@ -1,3 +1,7 @@
+/*
+ * The reader's camera Parameters, continued: the last properties (supported lists, white balance, zoom) and the
+ * key-value and GPS methods.
+ */
 using System;
 using System.Collections.Generic;
 

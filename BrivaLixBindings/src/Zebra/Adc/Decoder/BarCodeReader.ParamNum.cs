@@ -1,3 +1,7 @@
+/*
+ * The decoder's parameter numbers, BarCodeReader.ParamNum; before it, the end of the camera Parameters: their peer
+ * members, Unflatten and the size, range, rotation and GPS setters.
+ */
 using System;
 using System.Text;
 using Android.Runtime;
