@@ -18,7 +18,7 @@ namespace BrivaLix.Tests
 		const int EAN13 = 4, QRCode = 293;
 
 		[Fact]
-		public void B1_EveryWrapperMemberReachesTheDevice ()
+		public void EveryWrapperMemberReachesTheDevice ()
 		{
 			var callbacks = new Callbacks ();
 			var wrapper = new BCWrapper (Application.Context, callbacks, callbacks);
@@ -59,7 +59,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void B2_JavaReachesAWrapperSubclassOverrideAndCopiesTheCallbacksBytesBack ()
+		public void JavaReachesAWrapperSubclassOverrideAndCopiesTheCallbacksBytesBack ()
 		{
 			var callbacks = new Callbacks { Overwrite = true };
 			var wrapper = new CountingWrapper (callbacks);
@@ -74,7 +74,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void B2_JavaCallsAReaderSubclassAndAParametersSubclassOverride ()
+		public void JavaCallsAReaderSubclassAndAParametersSubclassOverride ()
 		{
 			var opened = BarCodeReader.Open ()!;
 			var reader = new SmallPreviewReader (opened.Handle);
@@ -91,7 +91,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void B3_TheReaderDecodesOnlyEnabledSymbologies ()
+		public void TheReaderDecodesOnlyEnabledSymbologies ()
 		{
 			var readers = new [] { BarCodeReader.Open ()!, BarCodeReader.Open (Application.Context)!, BarCodeReader.Open (0)!, BarCodeReader.Open (0, Application.Context)! };
 			Assert.Throws<ArgumentException> (() => BarCodeReader.Open (BarCodeReader.NumberOfReaders));
@@ -128,7 +128,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void B3_HandsFreeDecodeReportsTheModeAndReadsEachBarcodePresented ()
+		public void HandsFreeDecodeReportsTheModeAndReadsEachBarcodePresented ()
 		{
 			var reader = BarCodeReader.Open ()!;
 			var callbacks = new Callbacks ();
@@ -146,7 +146,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void B3_ReaderInfoLockReconnectAndFirmwareUpdate ()
+		public void ReaderInfoLockReconnectAndFirmwareUpdate ()
 		{
 			var info = new BarCodeReader.ReaderInfo ();
 			BarCodeReader.GetReaderInfo (0, info);
@@ -166,7 +166,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void B4_CameraSettingsKeepWhatWasSet ()
+		public void CameraSettingsKeepWhatWasSet ()
 		{
 			WithReader (reader => {
 				var settings = reader.GetParameters ()!;
@@ -205,7 +205,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void B4_SupportedListsAnswerTheDevicesCapabilities ()
+		public void SupportedListsAnswerTheDevicesCapabilities ()
 		{
 			var settings = WithReader (reader => reader.GetParameters ()!);
 
@@ -219,7 +219,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void B5_ImagingCallbacksGetFramesOfThePreviewSize ()
+		public void ImagingCallbacksGetFramesOfThePreviewSize ()
 		{
 			var reader = BarCodeReader.Open ()!;
 			var callbacks = new Callbacks ();
@@ -248,7 +248,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void B5_AZoomListenerHearsTheZoomAndCancelledFocusIsSilent ()
+		public void AZoomListenerHearsTheZoomAndCancelledFocusIsSilent ()
 		{
 			var reader = BarCodeReader.Open ()!;
 			var callbacks = new Callbacks ();
@@ -265,7 +265,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void B6_DriverConfigurationAnswersTheDevicesValue ()
+		public void DriverConfigurationAnswersTheDevicesValue ()
 		{
 			var driver = new PTDriver ();
 

@@ -18,7 +18,7 @@ namespace BrivaLix.Tests
 		static readonly int [] DefaultTypes = { EAN13, EAN8, UPC, CODE128, Code39, QRCode, DataMatrix };
 
 		[Fact]
-		public void P1_BindingByTheActionCreatesTheServiceWithItsDeviceAndScanner ()
+		public void BindingByTheActionCreatesTheServiceWithItsDeviceAndScanner ()
 		{
 			var host = Bind ();
 
@@ -34,7 +34,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void P2_UnbindingStopsTheServiceWhichReleasesTheScannerOnce ()
+		public void UnbindingStopsTheServiceWhichReleasesTheScannerOnce ()
 		{
 			var host = Bind ();
 			host.Scanner.TurnOn ();
@@ -51,7 +51,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void P3_DeviceDescriptionNamesTheST93ByItsSerial ()
+		public void DeviceDescriptionNamesTheST93ByItsSerial ()
 		{
 			Environment.SetEnvironmentVariable ("ANDROID_SERIAL", "SN4711");
 			try {
@@ -68,7 +68,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void P4_StartUpSetsInverseDataMatrixAndEnablesTheDefaultTypesOnTheFirstRunOnly ()
+		public void StartUpSetsInverseDataMatrixAndEnablesTheDefaultTypesOnTheFirstRunOnly ()
 		{
 			var first = Bind ();
 			Assert.Equal (BarcodeHelper.INVERCE_DATA_MATIX_AUTO, Param (BarcodeHelper.INVERCE_DATA_MATIX_PARAM));
@@ -87,7 +87,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void P5_TurnOnAndOffWhileTheTriggerIsIgnoredWhenOff ()
+		public void TurnOnAndOffWhileTheTriggerIsIgnoredWhenOff ()
 		{
 			var host = Bind ();
 			Assert.False (host.Scanner.IsTurnedOn);
@@ -107,7 +107,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void P5_TurningOffWhileTheTriggerIsHeldStopsDecoding ()
+		public void TurningOffWhileTheTriggerIsHeldStopsDecoding ()
 		{
 			var host = Bind ();
 			host.Scanner.TurnOn ();
@@ -123,7 +123,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void P5_TurnOnOpensTheDecoderOncePerProcess ()
+		public void TurnOnOpensTheDecoderOncePerProcess ()
 		{
 			var host = Bind ();
 			Device.RaiseError (Com.Zebra.Adc.Decoder.BarCodeReader.BcrdrErrorServerDied);
@@ -141,7 +141,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void P6_TheTriggerScansTheBarcodeInFrontOfTheImager ()
+		public void TheTriggerScansTheBarcodeInFrontOfTheImager ()
 		{
 			var host = Bind ();
 			host.Scanner.TurnOn ();
@@ -157,7 +157,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void P6_ReleasingTheTriggerStopsDecoding ()
+		public void ReleasingTheTriggerStopsDecoding ()
 		{
 			var host = Bind ();
 			host.Scanner.TurnOn ();
@@ -177,7 +177,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void P7_EnablingOneMoreTypeKeepsTheOthers ()
+		public void EnablingOneMoreTypeKeepsTheOthers ()
 		{
 			var host = Bind ();
 			host.Scanner.EnableBarcodeType (BarcodeType.PDF417, false);
@@ -188,7 +188,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void P7_EnablingOnlyOneTypeDisablesEveryOther ()
+		public void EnablingOnlyOneTypeDisablesEveryOther ()
 		{
 			var host = Bind ();
 			host.Scanner.EnableBarcodeType (BarcodeType.QRCode, true);
@@ -202,7 +202,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void P7_DisablingAndDefaultTypes ()
+		public void DisablingAndDefaultTypes ()
 		{
 			var host = Bind ();
 			host.Scanner.TurnOn ();
@@ -220,7 +220,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void P7_EnablingEAN8SetsTheEANSupplementals ()
+		public void EnablingEAN8SetsTheEANSupplementals ()
 		{
 			var host = Bind ();
 			WithReader (reader => reader.SetParameter (BarcodeHelper.EAN_SUPPLIMENTALS_PARAM, 0));
@@ -232,7 +232,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void P8_ConnectAndDisconnectTheDecoder ()
+		public void ConnectAndDisconnectTheDecoder ()
 		{
 			var host = Bind ();
 			host.Scanner.TurnOn ();
@@ -246,7 +246,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void P8_ConnectAndDisconnectAnswerFalseWhenTheDecoderThrows ()
+		public void ConnectAndDisconnectAnswerFalseWhenTheDecoderThrows ()
 		{
 			var host = Bind ();
 			host.Scanner.TurnOn ();
@@ -259,7 +259,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void P9_DisposeReleasesTheDecoderAndTheTrigger ()
+		public void DisposeReleasesTheDecoderAndTheTrigger ()
 		{
 			var host = Bind ();
 			host.Scanner.TurnOn ();
@@ -273,7 +273,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void P10_DecoderErrorsAndEventsReachTheScannerLog ()
+		public void DecoderErrorsAndEventsReachTheScannerLog ()
 		{
 			var host = Bind ();
 			Device.RaiseError (Com.Zebra.Adc.Decoder.BarCodeReader.BcrdrErrorUnknown);
@@ -285,7 +285,7 @@ namespace BrivaLix.Tests
 		}
 
 		[Fact]
-		public void P11_SymbologyMapping ()
+		public void SymbologyMapping ()
 		{
 			Assert.Equal (4, BarcodeHelper.CodeToParam (BarcodeType.EAN13));
 			Assert.Equal (BarcodeHelper.EAN_BOOKLAND, BarcodeHelper.CodeToParam (BarcodeType.EAN13_SUPPLEMENTALS));

@@ -1,4 +1,4 @@
-// The binding library's example: opens a reader on the stand-in device and runs jobs B1-B6 once each.
+// The binding library's example: opens a reader on the stand-in device and drives each of its bound classes once.
 // Usage: dotnet run --project BrivaLixBindings/Example -- SYMBOLOGY TEXT PARAMETER=VALUE CONFIG_KEY
 using System;
 using System.Linq;
@@ -19,7 +19,7 @@ var (parameter, value) = (int.Parse (args [2].Split ('=') [0]), int.Parse (args 
 var callbacks = new Callbacks ();
 void Run () => Looper.MainLooper.RunPending ();
 
-Console.WriteLine ("B1 BCWrapper");
+Console.WriteLine ("BCWrapper");
 var wrapper = new BCWrapper (Application.Context, callbacks, callbacks);
 wrapper.Open ();
 wrapper.SetParameter (parameter, value);
@@ -38,7 +38,7 @@ Run ();
 Console.WriteLine ("  a decode stopped before it came gives nothing");
 wrapper.Close ();
 
-Console.WriteLine ("B2 callbacks in C#: see \"decoded\" above; error and event:");
+Console.WriteLine ("callbacks in C#: see \"decoded\" above; error and event:");
 var reader = BarCodeReader.Open (0, Application.Context)!;
 reader.SetDecodeCallback (callbacks);
 reader.SetErrorCallback (callbacks);
@@ -46,7 +46,7 @@ Device.RaiseError (BarCodeReader.BcrdrErrorUnknown);
 reader.StartHandsFreeDecode (BarCodeReader.ParamVal.Handsfree);
 Run ();
 
-Console.WriteLine ("B3 BarCodeReader");
+Console.WriteLine ("BarCodeReader");
 reader.StopDecode ();
 reader.EnableAllCodeTypes ();
 Console.WriteLine ($"  readers: {BarCodeReader.NumberOfReaders}, decode count: {reader.DecodeCount}, last image: {reader.GetLastDecImage ()?.Length} bytes");
@@ -58,7 +58,7 @@ reader.StartDecode ();
 Run ();
 Console.WriteLine ($"  all code types disabled: decode count still {reader.DecodeCount}");
 
-Console.WriteLine ("B4 Parameters");
+Console.WriteLine ("Parameters");
 var settings = reader.GetParameters ()!;
 settings.SetPreviewSize (320, 240);
 settings.Zoom = 1;
@@ -68,7 +68,7 @@ settings = reader.GetParameters ()!;
 Console.WriteLine ($"  preview {settings.PreviewSize.Width}x{settings.PreviewSize.Height}, zoom {settings.Zoom} of {settings.MaxZoom}, ratios {string.Join (",", settings.ZoomRatios.Select (r => r.IntValue ()))}, example={settings.Get ("example")}");
 Console.WriteLine ($"  supported preview sizes: {string.Join (", ", settings.SupportedPreviewSizes.Select (s => $"{s.Width}x{s.Height}"))}");
 
-Console.WriteLine ("B5 imaging");
+Console.WriteLine ("imaging");
 reader.ZoomChange += (sender, e) => Console.WriteLine ($"  zoom changed to {e.P0}, stopped: {e.P1}");
 reader.StartPreview ();
 reader.SetOneShotPreviewCallback (callbacks);
@@ -79,7 +79,7 @@ reader.StartSmoothZoom (settings.MaxZoom);
 Run ();
 reader.Release ();
 
-Console.WriteLine ("B6 PTDriver");
+Console.WriteLine ("PTDriver");
 Console.WriteLine ($"  GetConfig({args [3]}) = {new PTDriver ().GetConfig (args [3])}");
 return 0;
 

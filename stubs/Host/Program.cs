@@ -1,5 +1,5 @@
 // Stand-in for the host scanner application: binds the barcode device plug-in by its intent action, prints the
-// device description, then drives the device and scanner with the typed commands of DESIGN.md, printing each scan
+// device description, then drives the device and scanner with the commands the README lists, printing each scan
 // as "scan: TEXT TYPE". The handheld's own inputs (the barcode in front of the imager, the trigger) are commands too.
 using System;
 using System.Linq;

@@ -1,6 +1,5 @@
 // Stand-in for the Java VM behind JNI, which exists on the handheld only: one table of handles for every
-// Java object, string and array, the C# peers of Java objects, and the calls that cross both ways
-// (see DESIGN.md, "The runtime stand-in").
+// Java object, string and array, the C# peers of Java objects, and the calls that cross both ways.
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
