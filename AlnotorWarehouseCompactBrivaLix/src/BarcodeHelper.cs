@@ -95,11 +95,11 @@ namespace Alnotor.Warehouse.Compact.BrivaLix
             return (global::Alnotor.Barcoding.BarcodeType)(-1);
         }
 
-        internal static void ForAll(Action<global::Alnotor.Barcoding.BarcodeType, int> enableSingleType, int v)
+        internal static void ForAll(Action<global::Alnotor.Barcoding.BarcodeType, int> action, int value)
         {
-            foreach (var bi in codesToParameters.Keys)
+            foreach (var type in codesToParameters.Keys)
             {
-                enableSingleType(bi, v);
+                action(type, value);
             }
 
         }

@@ -22,9 +22,7 @@ namespace Alnotor.Warehouse.Compact.BrivaLix
 
         public override string GetModelAndCode()
         {
-            string str = "ST93-" + Android.OS.Build.Serial;
-
-            return str;
+            return "ST93-" + Android.OS.Build.Serial;
         }
 
         public override string GetDeviceName()

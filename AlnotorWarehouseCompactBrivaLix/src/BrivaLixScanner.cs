@@ -288,7 +288,7 @@ namespace Alnotor.Warehouse.Compact.BrivaLix
 
         #region Implementation of IDecodeCallback
 
-        public void OnDecodeComplete(int p0, int p1, byte[] p2, BarCodeReader p3)
+        public void OnDecodeComplete(int symbology, int length, byte[] data, BarCodeReader reader)
         {
             try
             {
@@ -298,10 +298,10 @@ namespace Alnotor.Warehouse.Compact.BrivaLix
 
                 timestampOn();
 
-                string data = BarcodeHelper.BytesToString(p2);
-                Android.Util.Log.Debug("SMARRTT", string.Format("read {0} p0:{1} ({2}), p1:{3}({4}) ", data, p0, BarcodeHelper.ParamToCode(p0), p1, BarcodeHelper.ParamToCode(p1)));
+                string text = BarcodeHelper.BytesToString(data);
+                Android.Util.Log.Debug("SMARRTT", string.Format("read {0} p0:{1} ({2}), p1:{3}({4}) ", text, symbology, BarcodeHelper.ParamToCode(symbology), length, BarcodeHelper.ParamToCode(length)));
 
-                OnScan(data, BarcodeHelper.ParamToCode(p0));
+                OnScan(text, BarcodeHelper.ParamToCode(symbology));
 
                 timestampOff(" processing");
             }
@@ -316,18 +316,18 @@ namespace Alnotor.Warehouse.Compact.BrivaLix
             MediaPlayerLight.PlayBarcodeSound(context, Resource.Raw.beep);
         }
 
-        public void OnEvent(int p0, int p1, byte[] p2, BarCodeReader p3)
+        public void OnEvent(int e, int info, byte[] data, BarCodeReader reader)
         {
-            Android.Util.Log.Debug("SMARRTT", string.Format("event {0} {1} from barcode", p0, p1));
+            Android.Util.Log.Debug("SMARRTT", string.Format("event {0} {1} from barcode", e, info));
         }
 
         #endregion
 
         #region Implementation of IErrorCallback
 
-        public void OnError(int p0, BarCodeReader p1)
+        public void OnError(int error, BarCodeReader reader)
         {
-            Android.Util.Log.Debug("SMARRTT", string.Format("ERROR {0} from barcode", p0));
+            Android.Util.Log.Debug("SMARRTT", string.Format("ERROR {0} from barcode", error));
         }
 
         #endregion

@@ -49,8 +49,8 @@ namespace Alnotor.Warehouse.Compact.BrivaLix
 
             if (!Alnotor.Log.IsInitialized)
             {
-                var pref = System.IO.Path.Combine(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath, "MobileSMARTSv3");
-                var path = System.IO.Path.Combine(pref, "brivalix.log");
+                var logFolder = System.IO.Path.Combine(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath, "MobileSMARTSv3");
+                var path = System.IO.Path.Combine(logFolder, "brivalix.log");
 
                 Log.Initialize(path, false, "All", false);
             }
